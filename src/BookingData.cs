@@ -478,4 +478,51 @@ namespace ModelServices.Models
     {
         public Data data { get; set; }
     }
+
+    public class Membership4
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type7 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Membership5
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type8 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Membership6
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type10 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Address6 : Address { }
+    public class Address7 : Address { }
+    public class Address8 : Address { }
+    public class Address9 : Address { }
+
+    public class Contact6 : Contact { }
+    public class Contact7 : Contact { }
+    public class Contact8 : Contact { }
+    public class Contact9 : Contact { }
+
+    public class Sku3 : Sku { }
+    public class Sku4 : Sku { }
+
+    public class BusinessUnit2 : BusinessUnit { }
+
+    public class Item6 : Item5 { }
 }

@@ -84,4 +84,52 @@ namespace ModelServices.Models
         public double ownerId { get; set; }
         public string name { get; set; }
     }
+
+    public class Address
+    {
+        public string street { get; set; }
+        public string unit { get; set; }
+        public string city { get; set; }
+        public string state { get; set; }
+        public string zip { get; set; }
+        public string country { get; set; }
+        public double? latitude { get; set; }
+        public double? longitude { get; set; }
+    }
+
+    public class Contact
+    {
+        public int? id { get; set; }
+        public string type { get; set; }
+        public string value { get; set; }
+        public string memo { get; set; }
+    }
+
+    public class Membership
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type2 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Membership2
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type3 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Address2 : Address { }
+    public class Address3 : Address { }
+    public class Address4 : Address { }
+
+    public class Contact2 : Contact { }
+    public class Contact3 : Contact { }
+    public class Contact4 : Contact { }
 }

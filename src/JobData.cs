@@ -140,4 +140,26 @@ namespace ModelServices.Models
         public string modifiedOn { get; set; }
         public double recallForId { get; set; }
     }
+
+    public class BusinessUnit
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public string name { get; set; }
+        public string modifiedOn { get; set; }
+    }
+
+    public class Membership3
+    {
+        public int? id { get; set; }
+        public bool active { get; set; }
+        public Type5 type { get; set; }
+        public string status { get; set; }
+        public string from { get; set; }
+        public string to { get; set; }
+    }
+
+    public class Address5 : Address { }
+
+    public class Contact5 : Contact { }
 }

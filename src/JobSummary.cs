@@ -45,4 +45,10 @@ namespace ModelServices.Models
 
     }
    
+    public class Sku
+    {
+        public int? id { get; set; }
+        public string name { get; set; }
+        public string modifiedOn { get; set; }
+    }
 }

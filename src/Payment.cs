@@ -61,4 +61,6 @@ namespace ModelServices.Models
         public string settlementStatus { get; set; }
         public DateTime? settlementDate { get; set; }
     }
+
+    public class Sku2 : Sku { }
 }

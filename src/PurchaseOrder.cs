@@ -60,4 +60,6 @@ namespace ModelServices.Models
         public string royaltyMemo { get; set; }
         public string modifiedOn { get; set; }
     }
+
+    public class Item3 : Item2 { }
 }
