@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 
 namespace ModelServices.Models
 {
@@ -21,6 +22,7 @@ namespace ModelServices.Models
         /// <summary>
         /// An array, so the count of address parts varies from reply to reply.
         /// </summary>
+        [XmlElement]
         public address_component[] address_component { get; set; }
         
 
