@@ -18,7 +18,7 @@ namespace ModelServices.Models.JobModels
         /// Property names must match the request fields as written, casing included, because
         /// nothing here renames them.
         /// </summary>
-        public string arrivalWindowend { get; set; }
+        public string arrivalWindowEnd { get; set; }
         public JobCustomer customer { get; set; }
         public Location1 location { get; set; }
         public string summary { get; set; }

@@ -22,7 +22,9 @@ namespace ModelServices.Tests
             };
 
             var body = JObject.Parse(JsonConvert.SerializeObject(invoice));
+            var read = JsonConvert.DeserializeObject<InvoiceModel>("{ 'tax': [ 1.25 ] }");
 
+            Assert.Equal(1.25m, read.tax[0]);
             Assert.Equal(42, (int)body["items"][0]["sku"]["id"]);
             Assert.Equal(50d, (double)body["Payments"][0]["amount"]);
             Assert.Equal("card", (string)body["Payments"][0]["memo"]);

@@ -79,7 +79,7 @@ namespace ModelServices.Tests
         {
             var request = new CreateJobRequestModel
             {
-                arrivalWindowend = "10:00",
+                arrivalWindowEnd = "10:00",
                 customer = new JobCustomer
                 {
                     address = new Address { street = "1 Main St" },
@@ -95,7 +95,7 @@ namespace ModelServices.Tests
             Assert.Equal("555-0100", (string)body["customer"]["contacts"][0]["value"]);
             Assert.Equal("Home", (string)body["location"]["name"]);
             Assert.Equal("urgent", (string)body["tags"][0]);
-            Assert.Equal("10:00", (string)body["arrivalWindowend"]);
+            Assert.Equal("10:00", (string)body["arrivalWindowEnd"]);
         }
 
         [Fact]

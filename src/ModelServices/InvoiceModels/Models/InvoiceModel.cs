@@ -18,7 +18,7 @@ namespace ModelServices.InvoiceModels.Models
         /// Subtotal and tax are lists here, while the response models hold single doubles.
         /// </summary>
         public List<decimal> subtotal { get; set; }
-        public List<int> tax { get; set; }
+        public List<decimal> tax { get; set; }
         public string summary { get; set; }
         public string royaltyStatus { get; set; }
         public string royaltyDate { get; set; }
